@@ -1,0 +1,4 @@
+// Plain stand-in for the Unity engine.
+namespace UnityEngine
+{
+}
